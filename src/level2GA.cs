@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class level2GA : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+				
+		// Logs one screen view per scene load, only when analytics exists.
+		if (GoogleAnalytics.instance) {
+						GoogleAnalytics.instance.LogScreen ("Level 2 Play"); }
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+}
