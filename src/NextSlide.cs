@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class NextSlide : MonoBehaviour {
+
+	// The slide shown, advanced by ClickToNextSlide.
+	public static int j = 0;
+}

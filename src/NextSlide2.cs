@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class NextSlide2 : MonoBehaviour {
+
+	// The slide shown, advanced by ClickToNextSlide2.
+	public static int j = 0;
+}
