@@ -11,6 +11,6 @@ public class GoogleAnalytics : MonoBehaviour {
 	}
 
 	public void LogScreen (string title) {
-		System.Console.WriteLine ("Screen: " + title);
+		Debug.Log ("Screen: " + title);
 	}
 }

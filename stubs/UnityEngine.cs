@@ -73,7 +73,7 @@ namespace UnityEngine {
 		public bool isPlaying { get; private set; }
 
 		public void Play () {
-			Console.WriteLine ("Sound: " + gameObject.name);
+			Debug.Log ("Sound: " + gameObject.name);
 			isPlaying = true;
 		}
 	}
@@ -104,7 +104,7 @@ namespace UnityEngine {
 		public static string loadedLevelName { get; private set; }
 
 		public static void LoadLevel (string name) {
-			Console.WriteLine ("Level: " + name);
+			Debug.Log ("Level: " + name);
 			loadedLevelName = name;
 		}
 	}
