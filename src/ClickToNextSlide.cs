@@ -5,11 +5,11 @@ public class ClickToNextSlide : MonoBehaviour {
 	void OnMouseDown()
 		{
 		// Caps the shared slide counter at 10; further clicks leave it unchanged.
-		if (NextSlide.j < 10)
+		if (NextSlide.slideNumber < 10)
 			{
-			NextSlide.j++;
+			NextSlide.slideNumber++;
 			}
-		print ("click: "+NextSlide.j);
+		print ("click: "+NextSlide.slideNumber);
 		}
 
 }

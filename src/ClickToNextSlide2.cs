@@ -5,8 +5,8 @@ public class ClickToNextSlide2 : MonoBehaviour {
 	void OnMouseDown()
 		{
 		// No upper bound here, so the counter grows with every click.
-		NextSlide2.j++;
-		print ("click: "+NextSlide2.j);
+		NextSlide2.slideNumber++;
+		print ("click: "+NextSlide2.slideNumber);
 		}
 
 }

@@ -3,5 +3,5 @@ using UnityEngine;
 public class NextSlide : MonoBehaviour {
 
 	// The slide shown, advanced by ClickToNextSlide.
-	public static int j = 0;
+	public static int slideNumber = 0;
 }

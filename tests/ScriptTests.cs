@@ -48,19 +48,19 @@ public class ScriptTests {
 
 	[Fact]
 	public void ClickToNextSlideStopsAtTen () {
-		NextSlide.j = 0;
+		NextSlide.slideNumber = 0;
 		Run ("add ClickToNextSlide");
 		for (int click = 1; click <= 11; click++) {
 			Run ("click");
-			Assert.Equal (Math.Min (click, 10), NextSlide.j);
+			Assert.Equal (Math.Min (click, 10), NextSlide.slideNumber);
 		}
 	}
 
 	[Fact]
 	public void ClickToNextSlide2GoesPastTen () {
-		NextSlide2.j = 10;
+		NextSlide2.slideNumber = 10;
 		Assert.Equal ("click: 11\n", Run ("add ClickToNextSlide2", "click"));
-		Assert.Equal (11, NextSlide2.j);
+		Assert.Equal (11, NextSlide2.slideNumber);
 	}
 
 	[Fact]
